@@ -12,5 +12,10 @@ namespace MvcSample
 
             RegisterRoutes(RouteTable.Routes);
         }
+
+        public static void RegisterRoutes(RouteCollection routes)
+        {
+            routes.MapRoute("Default", "{controller}/{action}", new { controller = "Home", action = "Index" });
+        }
     }
 }

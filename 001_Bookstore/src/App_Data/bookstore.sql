@@ -1,0 +1,1 @@
+CREATE TABLE [books] ([title] NVARCHAR(200) NOT NULL, [author] NVARCHAR(200) NOT NULL);
