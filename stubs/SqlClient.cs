@@ -1,8 +1,6 @@
 // Stand-in for Microsoft SQL Server's System.Data.SqlClient, which does not run here: only the
 // members that the apps call, handing on to SQLite. "Initial Catalog=NAME" opens App_Data/NAME.db.
-using System;
 using System.Collections;
-using System.Data;
 using System.Data.Common;
 using Mono.Data.Sqlite;
 
