@@ -17,7 +17,8 @@ namespace MvcSample.Controllers
         [HttpPost]
         public ActionResult Index(Models.Test test)
         {
-            
+            if (!ModelState.IsValid)
+                return View(test);
             test.Insert(test);  
             ViewData["Message"] = "Data Inserted";
             
